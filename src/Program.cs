@@ -1,0 +1,8 @@
+class Program
+{
+    static void Main()
+    {
+        new PluginsController();
+        PluginsController.INSTANCE.Initialize();
+    }
+}
