@@ -1,4 +1,4 @@
-// Stand-ins for the Unity engine, the RR plugin library and the Etcetera plugin.
+// Stand-ins: the Unity engine, the RR plugin library, the Etcetera plugin.
 using System;
 using System.Collections;
 using System.Reflection;
@@ -27,7 +27,7 @@ namespace RRMediation
     {
         public static bool IsFullVersion;
         public void AddMediator(eMediator mediator, Hashtable data) { Console.WriteLine(mediator + ": " + data.Count + " settings"); }
-        public void StartMediation(string url) { Console.WriteLine("Mediation: " + url); }
+        public void StartMediation(string url) { Console.WriteLine("Mediation: '" + url + "'"); }
     }
 }
 
@@ -46,7 +46,7 @@ namespace RRPlugin
     {
         string name;
         public RRService(string name) { this.name = name; }
-        public void Init(string consumerKey, string consumerSecret) { Console.WriteLine(name + ": " + consumerKey); }
+        public void Init(string consumerKey, string consumerSecret) { Console.WriteLine(name + ": '" + consumerKey + "'"); }
         public void Initialize() { Console.WriteLine(name + ": Initialize"); }
     }
 
